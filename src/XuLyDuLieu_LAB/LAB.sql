@@ -1,0 +1,12 @@
+CREATE TABLE PhongBan(MaPB PRIMARY KEY, TenPB);
+CREATE TABLE ViTri(MaVT PRIMARY KEY, TenVT);
+CREATE TABLE TinhTrang(MaTT PRIMARY KEY, TenTT);
+CREATE TABLE NhanVien(MaNV PRIMARY KEY, TenNV, MaPB);
+CREATE TABLE TaiSan(MaTS PRIMARY KEY, TenTS, MaNV, MaVT, MaTT);
+CREATE TABLE LuanChuyen(MaTS, MaNV, MaVT, ThoiGian);
+CREATE TABLE CT_TinhTrang(MaTS, MaTT, ThoiGian);
+INSERT INTO PhongBan VALUES ('PB1', 'Hoa sinh'), ('PB2', 'Vi sinh');
+INSERT INTO ViTri VALUES ('VT1', 'Phong 101'), ('VT2', 'Kho');
+INSERT INTO TinhTrang VALUES (1, 'Tot'), (2, 'Hong');
+INSERT INTO NhanVien VALUES ('NV1', 'Nguyen Van An', 'PB1'), ('NV2', 'Tran Thi Binh', 'PB2');
+INSERT INTO TaiSan VALUES ('TS1', 'May ly tam', 'NV1', 'VT1', 1);
