@@ -75,9 +75,9 @@ public class KNTinhTrang : KetNoi
         return bang;
     }
 
-    public static bool ThemCT_TinhTrang(DTCT_TinhTrang emp)
+    public static bool ThemCT_TinhTrang(DTCT_TinhTrang ctTinhTrang)
     {
-        return CSDL.Execute("INSERT INTO CT_TinhTrang VALUES (@MaTS, @MaTT, @ThoiGian)", emp) > 0;
+        return CSDL.Execute("INSERT INTO CT_TinhTrang VALUES (@MaTS, @MaTT, @ThoiGian)", ctTinhTrang) > 0;
     }
 }
 
@@ -106,9 +106,9 @@ public class KNTaiSan : KetNoi
 
 public class KNLuanChuyen : KetNoi
 {
-    public static bool ThemLuanChuyen(DTLuanChuyen emp)
+    public static bool ThemLuanChuyen(DTLuanChuyen luanChuyen)
     {
-        return CSDL.Execute("INSERT INTO LuanChuyen VALUES (@MaTS, @MaNV, @MaVT, @ThoiGian)", emp) > 0;
+        return CSDL.Execute("INSERT INTO LuanChuyen VALUES (@MaTS, @MaNV, @MaVT, @ThoiGian)", luanChuyen) > 0;
     }
 
     public static List<DTLuanChuyen> LayDSLuanChuyenNgayHienTai(DateTime tg)

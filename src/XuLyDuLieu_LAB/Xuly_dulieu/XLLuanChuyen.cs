@@ -8,9 +8,9 @@ namespace Xuly_dulieu
     public class XLLuanChuyen
     {
         // Ham them thong tin cho bang luan chuyen
-        public static bool ThemLuanChuyen(DTLuanChuyen emp)
+        public static bool ThemLuanChuyen(DTLuanChuyen luanChuyen)
         {
-            return KNLuanChuyen.ThemLuanChuyen(emp);
+            return KNLuanChuyen.ThemLuanChuyen(luanChuyen);
         }
 
         // Ham lay danh sach luan chuyen trong ngay

@@ -13,9 +13,9 @@ namespace Xuly_dulieu
         }
 
         // Ham them thong tin bang tinh trang
-        public static bool ThemCT_TinhTrang(DTCT_TinhTrang emp)
+        public static bool ThemCT_TinhTrang(DTCT_TinhTrang ctTinhTrang)
         {
-            return KNTinhTrang.ThemCT_TinhTrang(emp);
+            return KNTinhTrang.ThemCT_TinhTrang(ctTinhTrang);
         }
     }
 }
